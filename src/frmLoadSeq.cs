@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using RAMSSqlConnect;
+using SolvoRio.MSSqlConnect;
 
 namespace SolvoRio.SyriTia.GetApplication
 {
