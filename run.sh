@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 mode=${1:-start}
 pg_port=${PG_PORT:-15432}
-tds_port=11433   # the port of src/App.config's connection strings
+tds_port=$(grep -o '127\.0\.0\.1,[0-9]*' src/App.config | head -n 1 | cut -d, -f2)   # the stand-in's port
 
 dotnet build -nologo -v q -c Release stubs/SqlServer
 if [ "$mode" = test ]; then dotnet build -nologo -v q tests; else dotnet build -nologo -v q src; fi

@@ -30,3 +30,32 @@ namespace GetApplication.Tests
         }
     }
 }
+namespace GetApplication.Tests
+{
+    public class ViewTests
+    {
+        [Fact]
+        public void ViewOpensDetailFormOnceAsMdiChild()
+        {
+            using (Desk desk = new Desk())
+            {
+                Db.Insert("Ins_craneseq_hdr", "own_refNo, refNo, sa, scn_no, apply_on, no_of_crane", "CS1", "R1", "SA01", "S1", new DateTime(2026, 12, 1), 2);
+                Db.Insert("Ins_craneseq_hdr", "own_refNo, refNo, sa, scn_no, apply_on, no_of_crane", "CS2", "R2", "SA01", "S1", new DateTime(2026, 12, 2), 2);
+                Db.Insert("Ins_craneseq_itm", "own_refNo, itm_index, bay, trx_type, con_20, con_40, con_45", "CS2", 1, "B01", "L", 1, 2, 0);
+                var listing = desk.OpenListing("Crane Sequence");
+                UltraGrid grid = Desk.Field<UltraGrid>(listing, "ugList");
+                Desk.ClickRow(grid, "own_refNo", "CS2", 2);
+                var detail = desk.Child<SolvoRio.SyriTia.GetApplication.frmCraneSeq>();
+                Assert.NotNull(detail);
+                Assert.Equal("CS2", Desk.Field<System.Windows.Forms.TextBox>(detail, "txtInsNo").Text);
+                Assert.Equal(desk.Main, detail.MdiParent);
+                listing.Activate();
+                Desk.ClickRow(grid, "own_refNo", "CS1", 1);
+                Desk.Click(listing, "btnView");
+                Assert.Single(desk.Main.MdiChildren.OfType<SolvoRio.SyriTia.GetApplication.frmCraneSeq>());
+                Assert.Equal("CS2", Desk.Field<System.Windows.Forms.TextBox>(detail, "txtInsNo").Text);
+                Assert.Empty(desk.Messages);
+            }
+        }
+    }
+}
