@@ -245,6 +245,7 @@ namespace Infragistics.Win.UltraWinGrid
             childGrid.Visible = false;
             Controls.Add(grid);
             Controls.Add(childGrid);
+            grid.CurrentCellChanged += delegate { ShowChildRows(); };
             grid.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e) { FormatCell(grid, 0, e); };
             childGrid.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e) { FormatCell(childGrid, 1, e); };
             foreach (DataGridView view in new DataGridView[] { grid, childGrid })
@@ -268,18 +269,16 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Binds the grids to the DataSource again, band 1 following band 0's current row.</summary>
         public void DataBind()
         {
+            grid.DataSource = dataSource as DataTable;
+            ShowChildRows();
+        }
+
+        private void ShowChildRows()
+        {
             DataTable table = dataSource as DataTable;
-            if (table == null)
-            {
-                grid.DataSource = null;
-                childGrid.DataSource = null;
-                childGrid.Visible = false;
-                return;
-            }
-            BindingSource parent = new BindingSource(table, null);
-            grid.DataSource = parent;
-            bool hasChild = table.ChildRelations.Count > 0;
-            childGrid.DataSource = hasChild ? new BindingSource(parent, table.ChildRelations[0].RelationName) : null;
+            bool hasChild = table != null && table.ChildRelations.Count > 0;
+            DataRowView view = grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as DataRowView;
+            childGrid.DataSource = hasChild && view != null ? view.CreateChildView(table.ChildRelations[0]) : null;
             childGrid.Visible = hasChild;
             childGrid.Height = Height / 2;
             ApplyLayout();
