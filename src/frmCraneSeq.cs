@@ -1597,7 +1597,7 @@ namespace SolvoRio.SyriTia.GetApplication
 			DataRow drHdr=sql.dsUser.Tables["CraneSeqHeader"].Rows[0];
 			drHdr["apply_status"]="R";
 				
-			if (!(sql.UpdateTable("Ins_craneseq_hdr"))) 
+			if (!(sql.UpdateTable("CraneSeqHeader"))) 
 			{
 				MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
 			}

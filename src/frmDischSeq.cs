@@ -1652,7 +1652,7 @@ namespace SolvoRio.SyriTia.GetApplication {
       // "R" marks the application as rejected. It is set on the same header row that Accept uses.
       dr["apply_status"] = "R";
 
-			bool bRet = sql.UpdateTable("Ins_skidisc_hdr");
+			bool bRet = sql.UpdateTable("DischSeqHeader");
 
 			if (!bRet) {
 				MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);

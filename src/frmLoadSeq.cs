@@ -1608,10 +1608,7 @@ namespace SolvoRio.SyriTia.GetApplication
 			DataRow dr = sql.dsUser.Tables["LoadSeqHeader"].Rows[0];
 			
 			dr["apply_status"] = "R";
-			// This passes a different table name than Accept, which saves "LoadSeqHeader".
-			// Whichever table UpdateTable writes, the change to "apply_status" was made on the
-			// LoadSeqHeader row.
-			if (sql.UpdateTable("Ins_skeload_hdr") == false)
+			if (sql.UpdateTable("LoadSeqHeader") == false)
 			{
 				MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
 				return;
