@@ -1549,7 +1549,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				// The key values are trimmed, and their order must match the Outgoing primary key
 				// columns.
 				object[] ObjOut=new object[4]{drHdr["own_refNo"].ToString().Trim(),"X"
-											 ,drHdr["from_id"].ToString().Trim(),"LS"};
+											 ,drHdr["from_id"].ToString().Trim(),"CS"};
 				DataRow dr=sql.dsUser.Tables["Outgoing"].Rows.Find(ObjOut);
 				// If a matching outgoing row already exists, nothing is added and the form stays
 				// open.
@@ -1614,7 +1614,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				sql.SetOutgoingSqlCommand();
 
 				object[] ObjOut=new object[4]{drHdr["own_refNo"].ToString().Trim(),"X"
-											 ,drHdr["from_id"].ToString().Trim(),"LS"};
+											 ,drHdr["from_id"].ToString().Trim(),"CS"};
 				DataRow dr=sql.dsUser.Tables["Outgoing"].Rows.Find(ObjOut);
 				if (dr!=null) return;
 

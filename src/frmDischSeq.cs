@@ -1597,13 +1597,13 @@ namespace SolvoRio.SyriTia.GetApplication {
 						sql.SetOutgoingSqlCommand();
 
 						// The lookup key follows the Outgoing primary key order: reference, file
-						// type, mailbox, then the fourth value.
+						// type, mailbox, then the doc type written below.
 						object[] objLikeCode;
 						objLikeCode = new object[] {
 																																			dr["own_refNo"].ToString().Trim(),
 																																			"X",
 																																			dr["from_id"].ToString().Trim(),
-																																			"LS"
+																																			"DS"
 																																		};
 										
 						DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(objLikeCode);
@@ -1673,7 +1673,7 @@ namespace SolvoRio.SyriTia.GetApplication {
 				                   dr["own_refNo"].ToString().Trim(),
 				                   "X",
 				                   dr["from_id"].ToString().Trim(),
-				                   "LS"
+				                   "DS"
 				                 };
 										
 				DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(objLikeCode);
