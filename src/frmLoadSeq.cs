@@ -788,8 +788,9 @@ namespace SolvoRio.SyriTia.GetApplication
             this.cboSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboSize.ItemHeight = 13;
             this.cboSize.Items.AddRange(new object[] {
-            "Discharge",
-            "Loading"});
+            "20",
+            "40",
+            "45"});
             this.cboSize.Location = new System.Drawing.Point(288, 18);
             this.cboSize.Name = "cboSize";
             this.cboSize.Size = new System.Drawing.Size(66, 21);
