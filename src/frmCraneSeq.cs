@@ -1549,7 +1549,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				// The key values are trimmed, and their order must match the Outgoing primary key
 				// columns.
 				object[] ObjOut=new object[4]{drHdr["own_refNo"].ToString().Trim(),"X"
-											 ,drHdr["from_id"].ToString().Trim(),"LS"};
+											 ,drHdr["from_id"].ToString().Trim(),"CS"};
 				DataRow dr=sql.dsUser.Tables["Outgoing"].Rows.Find(ObjOut);
 				// If a matching outgoing row already exists, nothing is added and the form stays
 				// open.
@@ -1597,7 +1597,7 @@ namespace SolvoRio.SyriTia.GetApplication
 			DataRow drHdr=sql.dsUser.Tables["CraneSeqHeader"].Rows[0];
 			drHdr["apply_status"]="R";
 				
-			if (!(sql.UpdateTable("Ins_craneseq_hdr"))) 
+			if (!(sql.UpdateTable("CraneSeqHeader"))) 
 			{
 				MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
 			}
@@ -1614,7 +1614,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				sql.SetOutgoingSqlCommand();
 
 				object[] ObjOut=new object[4]{drHdr["own_refNo"].ToString().Trim(),"X"
-											 ,drHdr["from_id"].ToString().Trim(),"LS"};
+											 ,drHdr["from_id"].ToString().Trim(),"CS"};
 				DataRow dr=sql.dsUser.Tables["Outgoing"].Rows.Find(ObjOut);
 				if (dr!=null) return;
 

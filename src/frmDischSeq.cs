@@ -1597,13 +1597,13 @@ namespace SolvoRio.SyriTia.GetApplication {
 						sql.SetOutgoingSqlCommand();
 
 						// The lookup key follows the Outgoing primary key order: reference, file
-						// type, mailbox, then the fourth value.
+						// type, mailbox, then the doc type written below.
 						object[] objLikeCode;
 						objLikeCode = new object[] {
 																																			dr["own_refNo"].ToString().Trim(),
 																																			"X",
 																																			dr["from_id"].ToString().Trim(),
-																																			"LS"
+																																			"DS"
 																																		};
 										
 						DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(objLikeCode);
@@ -1652,7 +1652,7 @@ namespace SolvoRio.SyriTia.GetApplication {
       // "R" marks the application as rejected. It is set on the same header row that Accept uses.
       dr["apply_status"] = "R";
 
-			bool bRet = sql.UpdateTable("Ins_skidisc_hdr");
+			bool bRet = sql.UpdateTable("DischSeqHeader");
 
 			if (!bRet) {
 				MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
@@ -1673,7 +1673,7 @@ namespace SolvoRio.SyriTia.GetApplication {
 				                   dr["own_refNo"].ToString().Trim(),
 				                   "X",
 				                   dr["from_id"].ToString().Trim(),
-				                   "LS"
+				                   "DS"
 				                 };
 										
 				DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(objLikeCode);

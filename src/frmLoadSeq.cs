@@ -788,8 +788,9 @@ namespace SolvoRio.SyriTia.GetApplication
             this.cboSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboSize.ItemHeight = 13;
             this.cboSize.Items.AddRange(new object[] {
-            "Discharge",
-            "Loading"});
+            "20",
+            "40",
+            "45"});
             this.cboSize.Location = new System.Drawing.Point(288, 18);
             this.cboSize.Name = "cboSize";
             this.cboSize.Size = new System.Drawing.Size(66, 21);
@@ -1608,10 +1609,7 @@ namespace SolvoRio.SyriTia.GetApplication
 			DataRow dr = sql.dsUser.Tables["LoadSeqHeader"].Rows[0];
 			
 			dr["apply_status"] = "R";
-			// This passes a different table name than Accept, which saves "LoadSeqHeader".
-			// Whichever table UpdateTable writes, the change to "apply_status" was made on the
-			// LoadSeqHeader row.
-			if (sql.UpdateTable("Ins_skeload_hdr") == false)
+			if (sql.UpdateTable("LoadSeqHeader") == false)
 			{
 				MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
 				return;
