@@ -2422,19 +2422,18 @@ namespace SolvoRio.SyriTia.GetApplication
                         txtAlong.Text = dr1["along_site"].ToString();
 
                         // Empty or null dates are skipped so Convert.ToDateTime is never given
-                        // DBNull. In the format, "MM" after HH is the month, not minutes. For
-                        // example, 5 March at 14:30 shows as "05/03/yyyy 14:03".
+                        // DBNull.
                         if (!dr1["ETA"].ToString().Equals(""))
-                            txtETA.Text = Convert.ToDateTime(dr1["ETA"]).ToString("dd/MM/yyyy HH:MM");
+                            txtETA.Text = Convert.ToDateTime(dr1["ETA"]).ToString("dd/MM/yyyy HH:mm");
 
                         if (!dr1["ETD"].ToString().Equals(""))
-                            txtETD.Text = Convert.ToDateTime(dr1["ETD"]).ToString("dd/MM/yyyy HH:MM");
+                            txtETD.Text = Convert.ToDateTime(dr1["ETD"]).ToString("dd/MM/yyyy HH:mm");
 
                         if (!dr1["ATA"].ToString().Equals(""))
-                            txtATA.Text = Convert.ToDateTime(dr1["ATA"]).ToString("dd/MM/yyyy HH:MM");
+                            txtATA.Text = Convert.ToDateTime(dr1["ATA"]).ToString("dd/MM/yyyy HH:mm");
 
                         if (!dr1["ATD"].ToString().Equals(""))
-                            txtATD.Text = Convert.ToDateTime(dr1["ATD"]).ToString("dd/MM/yyyy HH:MM");
+                            txtATD.Text = Convert.ToDateTime(dr1["ATD"]).ToString("dd/MM/yyyy HH:mm");
                     }
                 }
                 else
