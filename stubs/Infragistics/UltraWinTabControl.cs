@@ -47,10 +47,6 @@ namespace Infragistics.Win.UltraWinTabControl
             this.owner = owner;
         }
 
-        public UltraTab this[int index] { get { return Items[index]; } }
-
-        public int Count { get { return Items.Count; } }
-
         public void AddRange(UltraTab[] tabs)
         {
             foreach (UltraTab tab in tabs)

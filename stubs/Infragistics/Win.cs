@@ -23,14 +23,7 @@ namespace Infragistics.Win
     {
         private readonly ValueListItemsCollection items = new ValueListItemsCollection();
 
-        public string Key { get; private set; }
-
         public ValueListItemsCollection ValueListItems { get { return items; } }
-
-        public ValueList(string key)
-        {
-            Key = key;
-        }
 
         /// <summary>The display text of a stored value, or null when the list has none.</summary>
         public string GetText(object dataValue)
@@ -75,7 +68,7 @@ namespace Infragistics.Win
 
         public ValueList Add(string key)
         {
-            ValueList list = new ValueList(key);
+            ValueList list = new ValueList();
             lists.Add(key, list);
             return list;
         }
