@@ -53,6 +53,19 @@ namespace GetApplication.Tests
             return (frmListing)Main.MdiChildren.Last(f => f is frmListing);
         }
 
+        /// <summary>
+        /// Opens an application as a user does: in its listing (opened from the menu unless one is
+        /// open), selects the row whose keyColumn holds ownRefNo and clicks View. Returns the detail form.
+        /// </summary>
+        public Form View(string menuText, string keyColumn, string ownRefNo)
+        {
+            frmListing listing = Child<frmListing>() ?? OpenListing(menuText);
+            listing.Activate();
+            ClickRow(Field<UltraGrid>(listing, "ugList"), keyColumn, ownRefNo, 1);
+            Click(listing, "btnView");
+            return Main.MdiChildren.Single(f => !(f is frmListing));
+        }
+
         public T Child<T>() where T : Form
         {
             return Main.MdiChildren.OfType<T>().SingleOrDefault();
@@ -61,6 +74,11 @@ namespace GetApplication.Tests
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static string Text(Form form, string name)
+        {
+            return Field<Control>(form, name).Text;
         }
 
         public static void Click(object form, string button)

@@ -23,14 +23,6 @@ namespace GetApplication.Tests
             if (table == "Ins_craneseq_hdr") Db.Exec("UPDATE Ins_craneseq_hdr SET no_of_crane = 2 WHERE own_refNo = @p0", ownRefNo);
         }
 
-        /// <summary>Opens the listing from the menu, selects the application's row and clicks View.</summary>
-        private static Form OpenDetail(Desk desk, string menuText, string ownRefNo, Type formType)
-        {
-            frmListing listing = desk.OpenListing(menuText);
-            Desk.ClickRow(Desk.Field<UltraGrid>(listing, "ugList"), "own_refNo", ownRefNo, 1);
-            Desk.Click(listing, "btnView");
-            return desk.Main.MdiChildren.Single(f => f.GetType() == formType);
-        }
 
         /// <summary>Makes the item row current and moves the mouse over the grid.</summary>
         private static void HoverRow(UltraGrid grid, string column, string text)
@@ -42,27 +34,23 @@ namespace GetApplication.Tests
             Desk.Pump();
         }
 
-        private static string Text(Form form, string name)
-        {
-            return Desk.Field<Control>(form, name).Text;
-        }
 
         private static void AssertHeaderShown(Form detail, string ownRefNo)
         {
-            Assert.Equal(ownRefNo, Text(detail, "txtInsNo"));
-            Assert.Equal("REF-" + ownRefNo, Text(detail, "txtRefno"));
-            Assert.Equal("SA01", Text(detail, "txtSA"));
-            Assert.Equal("Note " + ownRefNo, Text(detail, "txtNote"));
+            Assert.Equal(ownRefNo, Desk.Text(detail, "txtInsNo"));
+            Assert.Equal("REF-" + ownRefNo, Desk.Text(detail, "txtRefno"));
+            Assert.Equal("SA01", Desk.Text(detail, "txtSA"));
+            Assert.Equal("Note " + ownRefNo, Desk.Text(detail, "txtNote"));
             Assert.Equal(AppliedOn, Desk.Field<DateTimePicker>(detail, "dtpApplyOn").Value);
-            Assert.Equal("ROC1", Text(detail, "txtRocNo"));
-            Assert.Equal("USER1", Text(detail, "txtUserID"));
-            Assert.Equal("MBX1", Text(detail, "txtFrMailbox"));
-            Assert.Equal("SNRF-" + ownRefNo, Text(detail, "txtSNRF"));
-            Assert.Equal("Lim Wei Chen", Text(detail, "txtApplicant"));
-            Assert.Equal("03-5550 1201", Text(detail, "txtApplicantPhone"));
-            Assert.Equal("S261201", Text(detail, "txtSCN"));
-            Assert.Equal("AURORA TIDE", Text(detail, "lblVslName"));
-            Assert.Equal("B01", Text(detail, "lblBerth"));
+            Assert.Equal("ROC1", Desk.Text(detail, "txtRocNo"));
+            Assert.Equal("USER1", Desk.Text(detail, "txtUserID"));
+            Assert.Equal("MBX1", Desk.Text(detail, "txtFrMailbox"));
+            Assert.Equal("SNRF-" + ownRefNo, Desk.Text(detail, "txtSNRF"));
+            Assert.Equal("Lim Wei Chen", Desk.Text(detail, "txtApplicant"));
+            Assert.Equal("03-5550 1201", Desk.Text(detail, "txtApplicantPhone"));
+            Assert.Equal("S261201", Desk.Text(detail, "txtSCN"));
+            Assert.Equal("AURORA TIDE", Desk.Text(detail, "lblVslName"));
+            Assert.Equal("B01", Desk.Text(detail, "lblBerth"));
         }
 
         private static void InsertVesselCall()
@@ -80,22 +68,22 @@ namespace GetApplication.Tests
                 Db.Insert("Ins_craneseq_itm", "own_refNo, itm_index, bay, trx_type, con_20, con_40, con_45, cont_total, cont_remark", "CS1", 1, "02", "D", 12, 6, 0, 18, "Forward first");
                 Db.Insert("Ins_craneseq_itm", "own_refNo, itm_index, bay, trx_type, con_20, con_40, con_45, cont_total, cont_remark", "CS1", 2, "06", "L", 8, 10, 2, 20, "Reefers");
 
-                Form detail = OpenDetail(desk, "Crane Sequence", "CS1", typeof(frmCraneSeq));
+                Form detail = desk.View("Crane Sequence", "own_refNo", "CS1");
 
                 AssertHeaderShown(detail, "CS1");
                 Assert.Equal(2m, Desk.Field<NumericUpDown>(detail, "nudCrane").Value);
                 UltraGrid items = Desk.Field<UltraGrid>(detail, "ugList");
                 Assert.Equal(new[] { "02", "06" }, Desk.Shown(items, 0).Select(r => r["Bay"]));
                 HoverRow(items, "bay", "06");
-                Assert.Equal("06", Text(detail, "txtBay"));
+                Assert.Equal("06", Desk.Text(detail, "txtBay"));
                 Assert.Equal(new[] { 8m, 10m, 2m }, new[] { "nud20", "nud40", "nud45" }.Select(n => Desk.Field<NumericUpDown>(detail, n).Value));
-                Assert.Equal("20", Text(detail, "lblTotal"));
-                Assert.Equal("Reefers", Text(detail, "txtRemark"));
-                Assert.Equal("Loading", Text(detail, "lblTrxType"));
+                Assert.Equal("20", Desk.Text(detail, "lblTotal"));
+                Assert.Equal("Reefers", Desk.Text(detail, "txtRemark"));
+                Assert.Equal("Loading", Desk.Text(detail, "lblTrxType"));
                 Desk.ClickRow(items, "bay", "02", 2);
-                Assert.Equal("02", Text(detail, "txtBay"));
+                Assert.Equal("02", Desk.Text(detail, "txtBay"));
                 Assert.Equal(12m, Desk.Field<NumericUpDown>(detail, "nud20").Value);
-                Assert.Equal("Discharge", Text(detail, "lblTrxType"));
+                Assert.Equal("Discharge", Desk.Text(detail, "lblTrxType"));
                 Assert.Empty(desk.Messages);
             }
         }
@@ -111,21 +99,21 @@ namespace GetApplication.Tests
                 Db.Insert("Ins_skeload_itm", columns, "LS1", "BWLU2612021", "GP", "40", "FCL", 22.5, 86.0, 8.0, "BO01", "Bluewater Container Line", "EX001");
                 Db.Insert("Ins_skeload_itm", columns, "LS1", "NBXU2612023", "HC", "45", "MT", 20.7, 96.0, 8.0, "BO02", "Northbay Box Lines", "EX002");
 
-                Form detail = OpenDetail(desk, "Loading Sequence", "LS1", typeof(frmLoadSeq));
+                Form detail = desk.View("Loading Sequence", "own_refNo", "LS1");
 
                 AssertHeaderShown(detail, "LS1");
                 UltraGrid items = Desk.Field<UltraGrid>(detail, "ugList");
                 Assert.Equal(new[] { "BWLU2612021", "NBXU2612023" }, Desk.Shown(items, 0).Select(r => r["Container No"]));
                 Desk.ClickRow(items, "cont_no", "NBXU2612023", 1);
-                Assert.Equal("NBXU2612023", Text(detail, "txtContNo"));
-                Assert.Equal("45", Text(detail, "cboSize"));
-                Assert.Equal("MT", Text(detail, "cboStatus"));
+                Assert.Equal("NBXU2612023", Desk.Text(detail, "txtContNo"));
+                Assert.Equal("45", Desk.Text(detail, "cboSize"));
+                Assert.Equal("MT", Desk.Text(detail, "cboStatus"));
                 Assert.Equal(96.0, Desk.Field<UltraNumericEditor>(detail, "uneHeight").Value);
                 Assert.Equal(8.0, Desk.Field<UltraNumericEditor>(detail, "uneWidth").Value);
                 Assert.Equal(20.7, Desk.Field<UltraNumericEditor>(detail, "uneTon").Value);
-                Assert.Equal("BO02", Text(detail, "txtBoxOp"));
-                Assert.Equal("Northbay Box Lines", Text(detail, "txtBoxOpDesc"));
-                Assert.Equal("EX002", Text(detail, "txtExporter"));
+                Assert.Equal("BO02", Desk.Text(detail, "txtBoxOp"));
+                Assert.Equal("Northbay Box Lines", Desk.Text(detail, "txtBoxOpDesc"));
+                Assert.Equal("EX002", Desk.Text(detail, "txtExporter"));
                 Assert.Empty(desk.Messages);
             }
         }
@@ -141,26 +129,26 @@ namespace GetApplication.Tests
                 Db.Insert("Ins_skidisc_itm", columns, "DS1", "BWLU2612111", "GP", 86.0, 8.0, "20", "FCL", 19.0, "BO01", "Bluewater Container Line", 1, "020282", "B01-01-1", "IM001");
                 Db.Insert("Ins_skidisc_itm", columns, "DS1", "NBXU2612133", "HC", 96.0, 8.0, "40", "LCL", 25.0, "BO02", "Northbay Box Lines", 2, "040484", "B01-02-1", "IM002");
 
-                Form detail = OpenDetail(desk, "Discharge Sequence", "DS1", typeof(frmDischSeq));
+                Form detail = desk.View("Discharge Sequence", "own_refNo", "DS1");
 
                 AssertHeaderShown(detail, "DS1");
                 UltraGrid items = Desk.Field<UltraGrid>(detail, "ugList");
                 Assert.Equal(new[] { "BWLU2612111", "NBXU2612133" }, Desk.Shown(items, 0).Select(r => r["Container No"]));
                 HoverRow(items, "cont_no", "NBXU2612133");
-                Assert.Equal("NBXU2612133", Text(detail, "txtContNo"));
-                Assert.Equal("40", Text(detail, "cboSize"));
-                Assert.Equal("LCL", Text(detail, "cboStatus"));
+                Assert.Equal("NBXU2612133", Desk.Text(detail, "txtContNo"));
+                Assert.Equal("40", Desk.Text(detail, "cboSize"));
+                Assert.Equal("LCL", Desk.Text(detail, "cboStatus"));
                 Assert.Equal(96, Convert.ToInt32(Desk.Field<UltraNumericEditor>(detail, "uneHeight").Value));
                 Assert.Equal(8, Convert.ToInt32(Desk.Field<UltraNumericEditor>(detail, "uneWidth").Value));
                 Assert.Equal(25, Convert.ToInt32(Desk.Field<UltraNumericEditor>(detail, "uneTon").Value));
-                Assert.Equal("BO02", Text(detail, "txtBoxOp"));
-                Assert.Equal("Northbay Box Lines", Text(detail, "txtBoxOpDesc"));
+                Assert.Equal("BO02", Desk.Text(detail, "txtBoxOp"));
+                Assert.Equal("Northbay Box Lines", Desk.Text(detail, "txtBoxOpDesc"));
                 Assert.Equal(2m, Desk.Field<NumericUpDown>(detail, "nudSeq").Value);
-                Assert.Equal("040484", Text(detail, "txtShipStow"));
-                Assert.Equal("B01-02-1", Text(detail, "txtPosition"));
-                Assert.Equal("IM002", Text(detail, "txtImporter"));
+                Assert.Equal("040484", Desk.Text(detail, "txtShipStow"));
+                Assert.Equal("B01-02-1", Desk.Text(detail, "txtPosition"));
+                Assert.Equal("IM002", Desk.Text(detail, "txtImporter"));
                 Desk.ClickRow(items, "cont_no", "BWLU2612111", 2);
-                Assert.Equal("BWLU2612111", Text(detail, "txtContNo"));
+                Assert.Equal("BWLU2612111", Desk.Text(detail, "txtContNo"));
                 Assert.Equal(1m, Desk.Field<NumericUpDown>(detail, "nudSeq").Value);
                 Assert.Empty(desk.Messages);
             }
@@ -188,7 +176,7 @@ namespace GetApplication.Tests
             {
                 InsertHeader(table, "A1");
                 InsertHeader(table, "A2");
-                Form detail = OpenDetail(desk, menuText, "A1", formType);
+                Form detail = desk.View(menuText, "own_refNo", "A1");
 
                 Desk.Click(detail, "btnAccept");
 
@@ -211,7 +199,7 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertHeader(table, "R1");
-                Form detail = OpenDetail(desk, menuText, "R1", formType);
+                Form detail = desk.View(menuText, "own_refNo", "R1");
 
                 desk.Answer = "No";
                 Desk.Click(detail, "btnReject");
@@ -235,7 +223,7 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertHeader("Ins_craneseq_hdr", "CS1");
-                Form detail = OpenDetail(desk, "Crane Sequence", "CS1", typeof(frmCraneSeq));
+                Form detail = desk.View("Crane Sequence", "own_refNo", "CS1");
                 Db.Insert("Outgoing", "own_RefNo, file_type, to_mailbox, doc_type, file_name", "CS1", "X", "MBX1", "CS", "answered elsewhere");
 
                 Desk.Click(detail, "btnAccept");

@@ -20,13 +20,13 @@ namespace GetApplication.Tests
                 Db.Insert("master_scn", "scn_no, internal_scn, vsl_id, vsl_name, berth_no, along_site, eta, etd, ata, atd", "S1", "KP001", "V01", "AURORA TIDE", "B01",
                     new DateTime(2026, 3, 5, 16, 0, 0), new DateTime(2026, 3, 5, 14, 30, 0), new DateTime(2026, 3, 7, 18, 45, 0), new DateTime(2026, 3, 5, 15, 10, 0), new DateTime(2026, 3, 7, 19, 5, 0));
 
-                frmSKE detail = OpenDetail(desk, "SKE1");
+                frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", "SKE1");
 
                 Assert.Empty(desk.Messages);
                 Assert.Equal(new[] { "SKE1", "SKE1", "SA01", "USER1", "ROC1", "MBX1", "S1", new DateTime(2026, 12, 1, 9, 15, 0).ToString() },
-                    new[] { "txtInsNo", "txtRefno", "txtSA", "txtUserID", "txtRocNo", "txtFrMailbox", "txtSCNNo", "lblApplyOn" }.Select(name => Text(detail, name)));
+                    new[] { "txtInsNo", "txtRefno", "txtSA", "txtUserID", "txtRocNo", "txtFrMailbox", "txtSCNNo", "lblApplyOn" }.Select(name => Desk.Text(detail, name)));
                 Assert.Equal(new[] { "B01", "V01", "AURORA TIDE", new DateTime(2026, 3, 5, 16, 0, 0).ToString(), "05/03/2026 14:30", "07/03/2026 18:45", "05/03/2026 15:10", "07/03/2026 19:05" },
-                    new[] { "txtBerth", "txtVsl", "txtVslName", "txtAlong", "txtETA", "txtETD", "txtATA", "txtATD" }.Select(name => Text(detail, name)));
+                    new[] { "txtBerth", "txtVsl", "txtVslName", "txtAlong", "txtETA", "txtETD", "txtATA", "txtATD" }.Select(name => Desk.Text(detail, name)));
                 List<Dictionary<string, string>> shown = Desk.Shown(Desk.Field<UltraGrid>(detail, "ugList"), 0);
                 Assert.Equal(new[] { "Cont. No", "Cont. Size", "Cont. Type", "Box Operator", "Exporter", "Status" }, shown[0].Keys);
                 Assert.Equal(new[] { "CONT0000001", "20", "GP", "BO01", "EX01", "New" }, shown[0].Values);
@@ -45,20 +45,20 @@ namespace GetApplication.Tests
                 Db.Insert("BRINENORefTable.dbo.ref_trader_profile", "company_code, trader_code, trader_name", "KP", "EX01", "Palmgrove Exports");
                 Db.Insert("BRINENORefTable.dbo.ref_trader_profile", "company_code, trader_code, trader_name", "KP", "CA01", "Harbourside Container Agency");
                 Db.Insert("BRINENORefTable.dbo.ref_trader_profile", "company_code, trader_code, trader_name", "XX", "EX01", "Other Company Exporter");
-                frmSKE detail = OpenDetail(desk, "SKE1");
+                frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", "SKE1");
 
                 Desk.ClickRow(Desk.Field<UltraGrid>(detail, "ugList"), "contNo", "CONT0000001", 2);
 
                 Assert.Empty(desk.Messages);
                 Assert.Equal(new[] { "CONT0000001", "20", "GP", "FCL", "18.5", "86", "8", "BO01", "EX01", "CA01", "1", "010282", "3", "UN1263", "-18" },
                     new[] { "txtContNo", "txtSize", "txtType", "txtStatus", "txtTonnage", "txtHeight", "txtWidth", "txtOperator", "txtExpCode", "txtContCode",
-                            "txtLoadSeq", "txtStowage", "txtIMO", "txtUNNO", "txtContTemp" }.Select(name => Text(detail, name)));
+                            "txtLoadSeq", "txtStowage", "txtIMO", "txtUNNO", "txtContTemp" }.Select(name => Desk.Text(detail, name)));
                 Assert.False(Desk.Field<CheckBox>(detail, "chkRestow").Checked);
                 Assert.True(Desk.Field<CheckBox>(detail, "chkCustom").Checked);
                 Assert.Equal(new[] { "ISD1", "IED1", "CR1", new DateTime(2026, 11, 30).ToString() },
-                    new[] { "txtISD", "txtIED", "txtCustomRegNo", "txtISDDate" }.Select(name => Text(detail, name)));
+                    new[] { "txtISD", "txtIED", "txtCustomRegNo", "txtISDDate" }.Select(name => Desk.Text(detail, name)));
                 Assert.Equal(new[] { "Bluewater Container Line", "Palmgrove Exports", "Harbourside Container Agency" },
-                    new[] { "txtOperatorDesc", "txtExporter", "txtContAgentName" }.Select(name => Text(detail, name)));
+                    new[] { "txtOperatorDesc", "txtExporter", "txtContAgentName" }.Select(name => Desk.Text(detail, name)));
             }
         }
 
@@ -69,7 +69,7 @@ namespace GetApplication.Tests
             {
                 InsertApplication("SKE1", "S1", null);
                 Db.Insert("master_scn", "scn_no, internal_scn", "S1", "KP001");
-                frmSKE detail = OpenDetail(desk, "SKE1");
+                frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", "SKE1");
 
                 Desk.Click(detail, "btnAccept");
 
@@ -92,7 +92,7 @@ namespace GetApplication.Tests
             {
                 InsertApplication("SKE1", "S9", null);
                 Db.Insert("master_scn", "scn_no, internal_scn", "S1", "KP001");
-                frmSKE detail = OpenDetail(desk, "SKE1");
+                frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", "SKE1");
 
                 Desk.Click(detail, "btnAccept");
 
@@ -113,7 +113,7 @@ namespace GetApplication.Tests
                 InsertApplication("SKE1", "S1", null);
                 Db.Insert("master_scn", "scn_no, internal_scn", "S1", "KP001");
                 Db.Insert("PortDB.dbo.exporthdr", "refno, SCN", "SKE1", "KP000");
-                frmSKE detail = OpenDetail(desk, "SKE1");
+                frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", "SKE1");
 
                 Desk.Click(detail, "btnAccept");
 
@@ -131,7 +131,7 @@ namespace GetApplication.Tests
             {
                 InsertApplication("SKE1", "S1", null);
                 Db.Insert("master_scn", "scn_no, internal_scn", "S1", "KP001");
-                frmSKE detail = OpenDetail(desk, "SKE1");
+                frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", "SKE1");
 
                 desk.Answer = "No";
                 Desk.Click(detail, "btnReject");
@@ -159,8 +159,8 @@ namespace GetApplication.Tests
                 InsertApplication("SKE2", "S1", "R");
                 foreach (string ownRefNo in new[] { "SKE1", "SKE2" })
                 {
-                    frmSKE detail = OpenDetail(desk, ownRefNo);
-                    Assert.Equal(ownRefNo, Text(detail, "txtInsNo"));
+                    frmSKE detail = (frmSKE)desk.View("SKE", "ownRefNo", ownRefNo);
+                    Assert.Equal(ownRefNo, Desk.Text(detail, "txtInsNo"));
                     Assert.False(Desk.Field<Button>(detail, "btnAccept").Enabled);
                     Assert.False(Desk.Field<Button>(detail, "btnReject").Enabled);
                     Desk.Click(detail, "btnExit");
@@ -182,14 +182,6 @@ namespace GetApplication.Tests
             Db.Insert("incoming", "own_refNo, refNo, status", "INC" + ownRefNo, ownRefNo, "N");
         }
 
-        private static frmSKE OpenDetail(Desk desk, string ownRefNo)
-        {
-            frmListing listing = desk.Child<frmListing>() ?? desk.OpenListing("SKE");
-            listing.Activate();
-            Desk.ClickRow(Desk.Field<UltraGrid>(listing, "ugList"), "ownRefNo", ownRefNo, 1);
-            Desk.Click(listing, "btnView");
-            return desk.Child<frmSKE>();
-        }
 
         /// <summary>The one reply queued: to the application's mailbox, named after its reference.</summary>
         private static void AssertReply(string ownRefNo)
@@ -198,9 +190,5 @@ namespace GetApplication.Tests
             Assert.Equal(new object[] { ownRefNo, "X", "MBX1", "SKE", "SKE_" + ownRefNo + ".xml" }, reply.ItemArray);
         }
 
-        private static string Text(Form form, string name)
-        {
-            return Desk.Field<Control>(form, name).Text;
-        }
     }
 }

@@ -36,19 +36,7 @@ namespace GetApplication.Tests
                 new DateTime(2026, 12, 3, 7, 10, 0), new DateTime(2026, 12, 3, 9, 0, 0), new DateTime(2026, 12, 5, 19, 30, 0));
         }
 
-        /// <summary>Opens the application from the SKI listing with View, as a user does.</summary>
-        private static frmSKI OpenSki(Desk desk)
-        {
-            frmListing listing = desk.OpenListing("SKI");
-            Desk.ClickRow(Desk.Field<UltraGrid>(listing, "ugList"), "ownRefNo", "SKI1", 1);
-            Desk.Click(listing, "btnView");
-            return desk.Child<frmSKI>();
-        }
 
-        private static string Text(Form form, string name)
-        {
-            return Desk.Field<Control>(form, name).Text;
-        }
 
         [Fact]
         public void DetailShowsApplicationVesselCallAndContainers()
@@ -56,15 +44,15 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertApplication("S26001");
-                frmSKI ski = OpenSki(desk);
+                frmSKI ski = (frmSKI)desk.View("SKI", "ownRefNo", "SKI1");
 
                 Assert.Empty(desk.Messages);
                 Assert.Equal(new[] { "SKI1", "SKI1", "SA01", "USER1", "ROC1", "MBX1", "S26001" },
-                    new[] { "txtInsNo", "txtRefno", "txtSA", "txtUserID", "txtRocNo", "txtFrMailbox", "txtSCNNo" }.Select(n => Text(ski, n)));
-                Assert.Equal(new DateTime(2026, 12, 14, 16, 20, 0).ToString(), Text(ski, "lblApplyOn"));
+                    new[] { "txtInsNo", "txtRefno", "txtSA", "txtUserID", "txtRocNo", "txtFrMailbox", "txtSCNNo" }.Select(n => Desk.Text(ski, n)));
+                Assert.Equal(new DateTime(2026, 12, 14, 16, 20, 0).ToString(), Desk.Text(ski, "lblApplyOn"));
                 Assert.Equal(new[] { "B01", "VAT01", "AURORA TIDE", "03/12/2026 06:00", "05/12/2026 18:00", "03/12/2026 07:10", "05/12/2026 19:30" },
-                    new[] { "txtBerth", "txtVsl", "txtVslName", "txtETA", "txtETD", "txtATA", "txtATD" }.Select(n => Text(ski, n)));
-                Assert.Equal(new DateTime(2026, 12, 3, 9, 0, 0).ToString(), Text(ski, "txtAlong"));
+                    new[] { "txtBerth", "txtVsl", "txtVslName", "txtETA", "txtETD", "txtATA", "txtATD" }.Select(n => Desk.Text(ski, n)));
+                Assert.Equal(new DateTime(2026, 12, 3, 9, 0, 0).ToString(), Desk.Text(ski, "txtAlong"));
                 var shown = Desk.Shown(Desk.Field<UltraGrid>(ski, "ugList"), 0);
                 Assert.Equal(new[] { "Cont. No", "Cont. Size", "Cont. Type", "Importer", "Status" }, shown[0].Keys);
                 Assert.Equal(new[] { "CONT001", "20", "GP", "IM01", "New" }, shown[0].Values);
@@ -78,7 +66,7 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertApplication("S26001");
-                frmSKI ski = OpenSki(desk);
+                frmSKI ski = (frmSKI)desk.View("SKI", "ownRefNo", "SKI1");
                 Desk.ClickRow(Desk.Field<UltraGrid>(ski, "ugList"), "contNo", "CONT002", 2);
 
                 Assert.Empty(desk.Messages);
@@ -86,11 +74,11 @@ namespace GetApplication.Tests
                         "2", "040484", "040485", "8", "UN1719", "-20" },
                     new[] { "txtContNo", "txtSize", "txtType", "txtStatus", "txtTonnage", "txtHeight", "txtWidth", "txtOperator", "txtOperatorDesc",
                         "txtImpCode", "txtImporter", "txtContCode", "txtContAgentName", "txtDischSeq", "txtStowage", "txtshiptow", "txtIMO", "txtUNNO",
-                        "txtConTemp" }.Select(n => Text(ski, n)));
+                        "txtConTemp" }.Select(n => Desk.Text(ski, n)));
                 Assert.Equal(new[] { true, false, true }, new[] { "chkRestow", "chkCustom", "chkTrans" }.Select(n => Desk.Field<CheckBox>(ski, n).Checked));
                 Assert.Equal(new[] { "MBL1", "HBL2", "25000", "58", "Consignee Two", "Shipper Two", "SEAL2", "THLCH", "Frozen poultry" },
                     new[] { "txtMasterBL", "txtHouseBL", "txtWeight", "txtVolume", "txtConsignee", "txtShipper", "txtSeal", "txtPortLoad", "txtCargoCode" }
-                        .Select(n => Text(ski, n)));
+                        .Select(n => Desk.Text(ski, n)));
             }
         }
 
@@ -100,7 +88,7 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertApplication("S26001");
-                Desk.Click(OpenSki(desk), "btnAccept");
+                Desk.Click(desk.View("SKI", "ownRefNo", "SKI1"), "btnAccept");
 
                 Assert.Empty(desk.Messages);
                 Assert.Null(desk.Child<frmSKI>());
@@ -129,7 +117,7 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertApplication("S99999");
-                Desk.Click(OpenSki(desk), "btnAccept");
+                Desk.Click(desk.View("SKI", "ownRefNo", "SKI1"), "btnAccept");
 
                 Assert.Equal(new[] { "No Internal Scn found in masterscn for SCN No(S99999)" }, desk.Messages);
                 Assert.Equal(DBNull.Value, Db.Query("SELECT jobStatus FROM INSTR_SKI").Rows[0][0]);
@@ -141,7 +129,7 @@ namespace GetApplication.Tests
             {
                 InsertApplication("S26001");
                 Db.Insert("PortDB.dbo.importhdr", "refno, SCN", "OTHER", "KP26001");
-                Desk.Click(OpenSki(desk), "btnAccept");
+                Desk.Click(desk.View("SKI", "ownRefNo", "SKI1"), "btnAccept");
 
                 Assert.Equal(new[] { "SCNNo Already Exist." }, desk.Messages);
                 Assert.Equal(1, Db.Query("SELECT * FROM PortDB.dbo.importhdr").Rows.Count);
@@ -156,7 +144,7 @@ namespace GetApplication.Tests
             using (Desk desk = new Desk())
             {
                 InsertApplication("S26001");
-                frmSKI ski = OpenSki(desk);
+                frmSKI ski = (frmSKI)desk.View("SKI", "ownRefNo", "SKI1");
                 desk.Answer = "No";
                 Desk.Click(ski, "btnReject");
 
