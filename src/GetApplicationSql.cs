@@ -1206,7 +1206,7 @@ namespace SolvoRio.SyriTia.GetApplication
             // 
 
             cmdUpdate.CommandText = "UPDATE " + dbName + ".dbo.ExportItem SET refno = @refno, scn = @scn, outwardno = @outwardno, " + 
-                                    " cycleno = @cycleno, isdno = @isdno, containerno = @containerno, Operator = @Operator, contAgent = @contAgent, " + 
+                                    " cycleno = @cycleno, isdno = @isdno, containerno = @containerno, contStatus = @contStatus, Operator = @Operator, contAgent = @contAgent, " + 
                                     " exporter = @exporter, fa = @fa, size = @size, height = @height, width = @width, contType = @contType, " + 
                                     " tonnage = @tonnage, transhipment = @transhipment, restow = @restow, custom = @custom, dgclass = @dgclass, " + 
                                     " imo = @imo, unno = @unno, temperature = @temperature, planLocation = @planLocation, physicalRight = @physicalRight, " +  
@@ -1313,6 +1313,13 @@ namespace SolvoRio.SyriTia.GetApplication
                                     " FROM " + db + ".dbo.importhdr WHERE (SCN = @SCN)";
 
             SetImportHdrSqlCmdParameter(ref cmdUpdate);
+            // The WHERE clause compares every column with its value as loaded (@Original_<column>).
+            for (int i = 0, count = cmdUpdate.Parameters.Count; i < count; i++)
+            {
+                SqlParameter param = cmdUpdate.Parameters[i];
+                cmdUpdate.Parameters.Add(new SqlParameter("@Original_" + param.SourceColumn, param.SqlDbType, param.Size, ParameterDirection.Input,
+                    true, 0, 0, param.SourceColumn, DataRowVersion.Original, null));
+            }
 
             ad.UpdateCommand = cmdUpdate;
         }
@@ -1442,7 +1449,7 @@ namespace SolvoRio.SyriTia.GetApplication
             // 
             // cmdUpdate
             // 
-            cmdUpdate.CommandText = "UPDATE manifest SET scn = @scn, hblno = @hblno, containerno = @containerno," + 
+            cmdUpdate.CommandText = "UPDATE " + dbName + ".dbo.manifest SET scn = @scn, hblno = @hblno, containerno = @containerno," + 
                                     " masterbl = @masterbl, size = @size, width = @width, height = @height, type = @type, contStatus = @contStatus, " + 
                                     " description = @description, sealno = @sealno, Operator = @Operator, shipper = @shipper, consignee = @consignee, " + 
                                     " notify = @notify, weight = @weight, measure = @measure, contAgent = @contAgent, port_load = @port_load " + 

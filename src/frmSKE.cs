@@ -2467,8 +2467,8 @@ namespace SolvoRio.SyriTia.GetApplication
             sql.dsUser.Tables["Reference"].PrimaryKey = new DataColumn[] {
 																			 sql.dsUser.Tables["Reference"].Columns["company_code"],
 																			 sql.dsUser.Tables["Reference"].Columns["trader_code"]};
-            // All three lookups use company code "KP". A trader that is not found leaves the
-            // previous text in the box.
+            // All three lookups use company code "KP". An operator that is not found keeps the
+            // name from the item row; an exporter or agent that is not found empties its box.
             object[] findReferenceBoxOp ={ "KP", boxOp };
 
             DataRow drBoxOp = sql.dsUser.Tables["Reference"].Rows.Find(findReferenceBoxOp);
@@ -2479,15 +2479,13 @@ namespace SolvoRio.SyriTia.GetApplication
             object[] findReferenceExporter ={ "KP", Exporter};
 
             DataRow drexp = sql.dsUser.Tables["Reference"].Rows.Find(findReferenceExporter);
-            if (drexp != null)
-                txtExporter.Text = drexp["trader_name"].ToString();
+            txtExporter.Text = drexp != null ? drexp["trader_name"].ToString() : "";
 
 
             object[] findReferenceContAgen ={ "KP", ContAgent };
 
             DataRow drContAgen = sql.dsUser.Tables["Reference"].Rows.Find(findReferenceContAgen);
-            if (drContAgen != null)
-                txtContAgentName.Text = drContAgen["trader_name"].ToString();
+            txtContAgentName.Text = drContAgen != null ? drContAgen["trader_name"].ToString() : "";
 
         }
         private void ugList_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -2604,15 +2602,6 @@ namespace SolvoRio.SyriTia.GetApplication
                 }
             }
 
-            // The header is saved as accepted before the duplicate checks on exporthdr. A
-            // duplicate reference or SCN therefore still leaves jobStatus at "A".
-            bResult = sql.UpdateTable("SKEHeader");
-            if (bResult == false)
-            {
-                MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
-                return;
-            }
-
             bResult = sql.OpenExportHdr(sql2.GetConnection.Database);
             if (bResult == false)
             {
@@ -2620,11 +2609,9 @@ namespace SolvoRio.SyriTia.GetApplication
                 return;
             }
 
-            sql.SetExportHdrSqlCommand(sql2.GetConnection.Database);
             // The duplicate checks run against whatever OpenExportHdr loaded into the local table,
-            // not a fresh database query. The reference number is put inside quotes without
-            // escaping, so a quote in it breaks the filter.
-            DataRow[] dra = sql.dsUser.Tables["exporthdr"].Select("refno = '" + dr["ownrefNo"].ToString() + "'");
+            // not a fresh database query. A quote in the reference number is doubled for the filter.
+            DataRow[] dra = sql.dsUser.Tables["exporthdr"].Select("refno = '" + dr["ownrefNo"].ToString().Replace("'", "''") + "'");
             // The SCN match uses the internal SCN taken from SCNInfo, not the SCN typed on the
             // application.
             DataRow[] drSCN = sql.dsUser.Tables["exporthdr"].Select("SCN = '" + ScnNo.ToString() + "'");
@@ -2639,6 +2626,20 @@ namespace SolvoRio.SyriTia.GetApplication
                 return;
             }
 
+            // The header is saved as accepted only once the duplicate checks have passed, while
+            // the SKE commands are still the adapter's.
+            bResult = sql.UpdateTable("SKEHeader");
+            if (bResult == false)
+            {
+                MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
+                return;
+            }
+
+            sql.SetExportHdrSqlCommand(sql2.GetConnection.Database);
+            // ttlTonnage and the counters are fields, so they start again from 0 on each Accept.
+            // Example: two rows of 20 and 40 give ttlcont 2, cont20 1, cont40 1.
+            ttlTonnage = 0;
+            ttlcont = cont20 = cont40 = cont45 = 0;
             if (sql.dsUser.Tables["SKEItmIsd"].Rows.Count > 0)
             {
                 foreach (DataRow drSkeItmIsd in sql.dsUser.Tables["SKEItmIsd"].Rows)
@@ -2646,10 +2647,6 @@ namespace SolvoRio.SyriTia.GetApplication
                     contNo = drSkeItmIsd["contNo"].ToString();
                     contsize = Convert.ToInt32(drSkeItmIsd["contSize"]);
                     Tonnage = Convert.ToDouble(drSkeItmIsd["tonnage"]);
-                    // ttlTonnage and the counters are fields, not locals, and are never reset
-                    // here. A second Accept on the same form instance would add to the totals from
-                    // the first run. Example: two rows of 20 and 40 give ttlcont 2, cont20 1,
-                    // cont40 1.
                     ttlTonnage += Tonnage;
                     // Only rows with a container number count toward ttlcont and the size totals,
                     // but tonnage is summed for every row, including rows with an empty number.
@@ -2675,7 +2672,7 @@ namespace SolvoRio.SyriTia.GetApplication
             }
 
             // The row is added only when the table was loaded. UpdateTable is called either way,
-            // and a failure there is reported but does not stop the item inserts.
+            // and a failure there is reported and stops the Accept before the items.
             if (sql.dsUser.Tables.Contains("exporthdr"))
             {
                 DataRow newDr1 = sql.dsUser.Tables["exporthdr"].NewRow();
@@ -2701,7 +2698,11 @@ namespace SolvoRio.SyriTia.GetApplication
             }
 
             bResult = sql.UpdateTable("exporthdr");
-            if (bResult == false) MessageBox.Show("Error at exporthdr: " + sql.GetErrorMsg);
+            if (bResult == false)
+            {
+                MessageBox.Show("Error at exporthdr: " + sql.GetErrorMsg);
+                return;
+            }
             bResult = sql.OpenExportItem(sql2.GetConnection.Database);
             if (bResult == false)
             {

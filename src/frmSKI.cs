@@ -2012,7 +2012,7 @@ namespace SolvoRio.SyriTia.GetApplication
 
         /// <summary>
         /// Looks up the trader names for the box operator, importer and container agent under
-        /// company code "KP". A code with no match leaves the previous name in the box unchanged.
+        /// company code "KP". A code with no match empties its name box.
         /// </summary>
         private void LoadReference(string boxOp, string Importer, string ContAgent)
         {
@@ -2021,23 +2021,21 @@ namespace SolvoRio.SyriTia.GetApplication
 			    sql.dsUser.Tables["Reference"].Columns["trader_code"]};
             object[] searchValue = { "KP", boxOp };
             DataRow drRef = sql.dsUser.Tables["Reference"].Rows.Find(searchValue);
-            if (drRef != null)
-                txtOperatorDesc.Text = drRef["trader_name"].ToString();
+            txtOperatorDesc.Text = drRef != null ? drRef["trader_name"].ToString() : "";
 
             object[] searchcValue = { "KP", Importer };
             DataRow drRefr = sql.dsUser.Tables["Reference"].Rows.Find(searchcValue);
-            if (drRefr != null)
-                txtImporter.Text = drRefr["trader_name"].ToString();
+            txtImporter.Text = drRefr != null ? drRefr["trader_name"].ToString() : "";
 
             object[] searchIValue = { "KP", ContAgent };
             DataRow drRefc = sql.dsUser.Tables["Reference"].Rows.Find(searchIValue);
-            if (drRefc != null)
-                txtContAgentName.Text = drRefc["trader_name"].ToString();
+            txtContAgentName.Text = drRefc != null ? drRefc["trader_name"].ToString() : "";
         }
 
         /// <summary>
-        /// Accepts the application. The order matters: the SKI header is marked "A" and saved
-        /// first, then the import header, the container items and the manifest rows are written
+        /// Accepts the application. The order matters: once neither the reference nor the internal
+        /// SCN is in importhdr, the SKI header is marked "A" and saved, then the import header,
+        /// the container items and the manifest rows are written
         /// under the internal SCN, the incoming record is marked "A", and finally one outgoing
         /// "X"/"SKI" reply is queued for the sender's mailbox. Each step returns early with a
         /// message if its table cannot be opened, so later steps never run on a failed open.
@@ -2082,14 +2080,6 @@ namespace SolvoRio.SyriTia.GetApplication
                 }
             }
 
-            //update shipping line 
-            if (!sql.UpdateTable("SKIHeader"))
-            {
-                System.Windows.Forms.MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
-                this.Close();
-                return;
-            }
-
             //=======ImportHDR=====
             if (!sql.OpenImportHdr(sql2.GetConnection.Database))
             {
@@ -2097,11 +2087,10 @@ namespace SolvoRio.SyriTia.GetApplication
                 return;
             }
             
-            sql.SetImportHdrSqlCommand(sql2.GetConnection.Database);
             // An application is turned down as a duplicate if either its reference number or its
             // internal SCN already exists in importhdr. Because of this, a second SKI for the same
             // vessel call cannot add a second header.
-            DataRow[] foundRow= sql.dsUser.Tables["importhdr"].Select("refno = '" + drSKI["ownrefNo"].ToString() + "'");
+            DataRow[] foundRow= sql.dsUser.Tables["importhdr"].Select("refno = '" + drSKI["ownrefNo"].ToString().Replace("'", "''") + "'");
             DataRow[] foundRow1 = sql.dsUser.Tables["importhdr"].Select("SCN = '" + InternalSCN.ToString() + "'");
             if (foundRow.Length > 0)
             {
@@ -2114,13 +2103,24 @@ namespace SolvoRio.SyriTia.GetApplication
                 System.Windows.Forms.MessageBox.Show("SCNNo Already Exist.");
                 return;
             }
-          
+
+            //update shipping line, once the duplicate checks have passed
+            if (!sql.UpdateTable("SKIHeader"))
+            {
+                System.Windows.Forms.MessageBox.Show("Error at Accept Process: " + sql.GetErrorMsg);
+                this.Close();
+                return;
+            }
+
+            sql.SetImportHdrSqlCommand(sql2.GetConnection.Database);
 
             // Builds the header totals from the item rows. Tonnage is added for every row. The
             // container counts include only rows that have a container number. For example, rows
             // of 20, 40, 40 and 45 give a total of 4, with ttl20 = 1, ttl40 = 2 and ttl45 = 1. A
             // size outside 20, 40 and 45 still counts toward ttlcont but not toward any size
-            // bucket.
+            // bucket. The totals are fields, so they start again from 0 on each Accept.
+            ttlTonnage = 0;
+            ttlcont = cont20 = cont40 = cont45 = 0;
             if (sql.dsUser.Tables["SKIItmMft"].Rows.Count > 0)
             {
                 foreach (DataRow drT in sql.dsUser.Tables["SKIItmMft"].Rows)
@@ -2168,10 +2168,13 @@ namespace SolvoRio.SyriTia.GetApplication
             // TUes is always written as 0 here. The form computes no TEU figure.
             drHDR["TUes"] = 0;
             sql.dsUser.Tables["importhdr"].Rows.Add(drHDR);
-            // A failed save is only reported, and the process continues, so the item and manifest
-            // rows are still written after a header failure.
+            // A failed save is reported and stops the Accept, so no item or manifest rows are
+            // written without their header.
             if (!sql.UpdateTable("importhdr"))
+            {
                 MessageBox.Show("Error at importhdr: " + sql.GetErrorMsg);
+                return;
+            }
 
 
 

@@ -137,6 +137,12 @@ namespace GetApplication.Tests
             "Outgoing", "incoming", "master_scn", "PortDB.dbo.exporthdr", "PortDB.dbo.ExportItem",
             "PortDB.dbo.importhdr", "PortDB.dbo.ImportItem", "PortDB.dbo.manifest", "BRINENORefTable.dbo.ref_trader_profile" };
 
+        /// <summary>A new connection to the application database, as the main window makes it.</summary>
+        public static SqlConnection Connection()
+        {
+            return new SqlConnection(connection);
+        }
+
         public static void Reset()
         {
             foreach (string table in tables) Exec("DELETE FROM " + table);

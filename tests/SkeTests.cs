@@ -118,6 +118,7 @@ namespace GetApplication.Tests
                 Desk.Click(detail, "btnAccept");
 
                 Assert.Equal(new[] { "RefNo Already Exist." }, desk.Messages);
+                Assert.Equal(DBNull.Value, Db.Query("SELECT jobStatus FROM INSTR_SKE").Rows[0][0]);
                 Assert.Equal(1, Db.Query("SELECT * FROM PortDB.dbo.exporthdr").Rows.Count);
                 Assert.Equal(0, Db.Query("SELECT * FROM PortDB.dbo.ExportItem").Rows.Count);
                 Assert.Equal(0, Db.Query("SELECT * FROM Outgoing").Rows.Count);
@@ -166,6 +167,21 @@ namespace GetApplication.Tests
                     Desk.Click(detail, "btnExit");
                 }
             }
+        }
+
+        [Fact]
+        public void ExportItemUpdateSavesTheChangedContainerStatus()
+        {
+            Db.Reset();
+            Db.Insert("PortDB.dbo.ExportItem", "refno, scn, containerno, contStatus, size", "SKE1", "KP001", "CONT0000001", "FCL", 20);
+            GetApplicationSql sql = new GetApplicationSql();
+            sql.SetConnection = Db.Connection();
+            Assert.True(sql.OpenExportItem("PortDB"));
+            sql.dsUser.Tables["ExportItem"].Rows[0]["contStatus"] = "MT";
+            sql.SetExportItemSqlCommand("PortDB");
+
+            Assert.True(sql.UpdateTable("ExportItem"), sql.GetErrorMsg);
+            Assert.Equal("MT", Db.Query("SELECT contStatus FROM PortDB.dbo.ExportItem").Rows[0][0]);
         }
 
         /// <summary>An application of three containers (20, 40, 45; the first with its ISD row) and its received message.</summary>

@@ -132,10 +132,33 @@ namespace GetApplication.Tests
                 Desk.Click(desk.View("SKI", "ownRefNo", "SKI1"), "btnAccept");
 
                 Assert.Equal(new[] { "SCNNo Already Exist." }, desk.Messages);
+                Assert.Equal(DBNull.Value, Db.Query("SELECT jobStatus FROM INSTR_SKI").Rows[0][0]);
                 Assert.Equal(1, Db.Query("SELECT * FROM PortDB.dbo.importhdr").Rows.Count);
                 Assert.Equal(0, Db.Query("SELECT * FROM PortDB.dbo.ImportItem").Rows.Count);
                 Assert.Equal(0, Db.Query("SELECT * FROM PortDB.dbo.manifest").Rows.Count);
             }
+        }
+
+        [Fact]
+        public void ImportHeaderAndManifestUpdatesSaveChangedRowsInThePortDatabase()
+        {
+            Db.Reset();
+            Db.Insert("PortDB.dbo.importhdr", "refno, SCN, shipAgent, submitOn, ttlcont, ttl20, ttl40, ttlTonnage, closed, cancel",
+                "SKI1", "KP26001", "SA01", new DateTime(2026, 12, 14, 16, 20, 0), 1, 1, 0, 19.5, false, false);
+            Db.Insert("PortDB.dbo.manifest", "scn, containerno, sealno", "KP26001", "CONT001", "SEAL1");
+            GetApplicationSql sql = new GetApplicationSql();
+            sql.SetConnection = Db.Connection();
+            Assert.True(sql.OpenImportHdr("PortDB") && sql.OpenManifest("PortDB"));
+
+            sql.dsUser.Tables["importhdr"].Rows[0]["closed"] = true;
+            sql.SetImportHdrSqlCommand("PortDB");
+            Assert.True(sql.UpdateTable("importhdr"), sql.GetErrorMsg);
+            sql.dsUser.Tables["manifest"].Rows[0]["sealno"] = "SEAL9";
+            sql.SetManifestSqlCommand("PortDB");
+            Assert.True(sql.UpdateTable("manifest"), sql.GetErrorMsg);
+
+            Assert.Equal(true, Db.Query("SELECT closed FROM PortDB.dbo.importhdr").Rows[0][0]);
+            Assert.Equal("SEAL9", Db.Query("SELECT sealno FROM PortDB.dbo.manifest").Rows[0][0]);
         }
 
         [Fact]
