@@ -371,7 +371,7 @@ namespace SolvoRio.SyriTia.GetApplication
 			// dtpApplyOn
 			// 
 			this.dtpApplyOn.CalendarMonthBackground = System.Drawing.Color.FromArgb(((System.Byte)(224)), ((System.Byte)(224)), ((System.Byte)(224)));
-			this.dtpApplyOn.CustomFormat = "dd/MM/yyyy hh:mm";
+			this.dtpApplyOn.CustomFormat = "dd/MM/yyyy HH:mm";
 			this.dtpApplyOn.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtpApplyOn.Location = new System.Drawing.Point(444, 16);
 			this.dtpApplyOn.Name = "dtpApplyOn";
@@ -1362,9 +1362,11 @@ namespace SolvoRio.SyriTia.GetApplication
 				txtApplicant.Text=drHdr["applicant_name"].ToString();
 				txtApplicantPhone.Text=drHdr["applicant_phone"].ToString();
 			
-				// Looks up the shipping agent by the trimmed code that was just put in txtSA.
+				// Looks up the shipping agent by the trimmed code that was just put in txtSA, and
+				// shows the name found in lblSA.
 				fOK=sql.OpenSA(txtSA.Text.Trim());
 				if (!fOK) MessageBox.Show(sql.GetErrorMsg);
+				else if (sql.dsUser.Tables["TRADER"].Rows.Count>0) lblSA.Text=sql.dsUser.Tables["TRADER"].Rows[0]["trader_name"].ToString();
 
 				// A null apply_on leaves the picker at its existing value instead of throwing in
 				// Convert.

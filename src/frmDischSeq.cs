@@ -820,7 +820,7 @@ namespace SolvoRio.SyriTia.GetApplication {
 			// cboType
 			// 
 			this.cboType.BackColor = System.Drawing.Color.White;
-			this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
 			this.cboType.ItemHeight = 13;
 			this.cboType.Items.AddRange(new object[] {
 														 "Discharge",
@@ -1072,7 +1072,7 @@ namespace SolvoRio.SyriTia.GetApplication {
 			// dtpApplyOn
 			// 
 			this.dtpApplyOn.CalendarMonthBackground = System.Drawing.Color.FromArgb(((System.Byte)(224)), ((System.Byte)(224)), ((System.Byte)(224)));
-			this.dtpApplyOn.CustomFormat = "dd/MM/yyyy hh:mm";
+			this.dtpApplyOn.CustomFormat = "dd/MM/yyyy HH:mm";
 			this.dtpApplyOn.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dtpApplyOn.Location = new System.Drawing.Point(442, 16);
 			this.dtpApplyOn.Name = "dtpApplyOn";
@@ -1448,9 +1448,10 @@ namespace SolvoRio.SyriTia.GetApplication {
 				txtApplicant.Text = dr["applicant_name"].ToString();
 				txtApplicantPhone.Text = dr["applicant_phone"].ToString();
 
-				// The result of OpenSA is not shown on screen here. Only a failure is reported.
+				// lblSA shows the agent name that OpenSA finds. A failure is reported.
 				bool bRet = sql.OpenSA(txtSA.Text.Trim());
 				if (!bRet) MessageBox.Show(sql.GetErrorMsg);
+				else if (sql.dsUser.Tables["TRADER"].Rows.Count > 0) lblSA.Text = sql.dsUser.Tables["TRADER"].Rows[0]["trader_name"].ToString();
 
 				// A null apply_on leaves the picker at its default value instead of throwing in
 				// Convert.ToDateTime.
@@ -1544,12 +1545,14 @@ namespace SolvoRio.SyriTia.GetApplication {
 			DataRow dr = sql.dsUser.Tables["DischSeqItm"].Rows.Find(objLikeCode);
       if (dr != null) {
       	txtContNo.Text      = dr["cont_no"].ToString();
-      	cboType.SelectedValue        = dr["cont_type"];
-      	uneHeight.Value     = Convert.ToDouble(dr["cont_height"]);
-      	uneWidth.Value      = Convert.ToDouble(dr["cont_width"]);
+      	// cboType has no value binding, so it shows the type as its text. A null number leaves
+      	// its editor blank.
+      	cboType.Text        = dr["cont_type"].ToString();
+      	uneHeight.Value     = dr["cont_height"];
+      	uneWidth.Value      = dr["cont_width"];
       	cboSize.Text        = dr["cont_size"].ToString();
       	cboStatus.Text      = dr["cont_status"].ToString();
-      	uneTon.Value        = Convert.ToDouble(dr["cont_ton"]);
+      	uneTon.Value        = dr["cont_ton"];
       	txtBoxOp.Text       = dr["cont_operator_code"].ToString();
       	txtBoxOpDesc.Text   = dr["cont_operator_desc"].ToString();
 				// NumericUpDown throws if disc_seq is outside its Minimum and Maximum. Those are

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
+using System.Globalization;
 using System.Drawing.Printing;
 using Infragistics.Win.UltraWinGrid ;
 
@@ -998,17 +999,18 @@ namespace SolvoRio.SyriTia.GetApplication
                         // SKI and SKE queries have no WHERE of their own, so this fragment becomes
                         // the whole WHERE clause and must not start with AND. The range covers the
                         // whole of both end days, from 00:00:00 on the From day to 23:59:59 on the
-                        // To day.
-                        sAnd = " applyon >= '" + dtpFrom.Value.ToString("dd/MMM/yyyy") + " 00:00:00' and " +
-                            " applyon <= '" + dtpTo.Value.ToString("dd/MMM/yyyy") + " 23:59:59'";                                        
+                        // To day. The dates are written with English month names whatever the
+                        // workstation's culture.
+                        sAnd = " applyon >= '" + dtpFrom.Value.ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + " 00:00:00' and " +
+                            " applyon <= '" + dtpTo.Value.ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + " 23:59:59'";                                        
                         break;
                     case "CraneSeq" :
                     case "LoadSeq" :
                     case "DischSeq" :
                         // The sequence queries already have a WHERE clause (the Outgoing
                         // exclusion), so this fragment is appended and has to start with AND.
-                        sAnd = " AND apply_on >= '" + dtpFrom.Value.ToString("dd/MMM/yyyy") + " 00:00:00' and " +
-                            " apply_on <= '" + dtpTo.Value.ToString("dd/MMM/yyyy") + " 23:59:59'";                                                    
+                        sAnd = " AND apply_on >= '" + dtpFrom.Value.ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + " 00:00:00' and " +
+                            " apply_on <= '" + dtpTo.Value.ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture) + " 23:59:59'";                                                    
                         break;
                     
                 }
@@ -1025,10 +1027,9 @@ namespace SolvoRio.SyriTia.GetApplication
 
         private void frmListing_Activated(object sender, System.EventArgs e)
         {
-            // This runs on every activation, including a return from a detail form. LoadRec passes
-            // no filter, so the grid reverts to the unfiltered list and any date range applied
-            // with Search is dropped.
-            this.LoadRec();
+            // This runs on every activation, including a return from a detail form. The last
+            // statement is run again, so a date range applied with Search stays applied.
+            this.GetList();
         }
 	}
 }

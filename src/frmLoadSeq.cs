@@ -748,7 +748,7 @@ namespace SolvoRio.SyriTia.GetApplication
             // cboType
             // 
             this.cboType.BackColor = System.Drawing.Color.White;
-            this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cboType.ItemHeight = 13;
             this.cboType.Items.AddRange(new object[] {
             "Discharge",
@@ -871,7 +871,7 @@ namespace SolvoRio.SyriTia.GetApplication
             this.ugList.Name = "ugList";
             this.ugList.Size = new System.Drawing.Size(630, 174);
             this.ugList.TabIndex = 55;
-            this.ugList.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ugList_MouseDown);
+            this.ugList.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ugList_MouseUp);
             this.ugList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugList_InitializeLayout);
             // 
             // ultraTabPageControl3
@@ -1018,7 +1018,7 @@ namespace SolvoRio.SyriTia.GetApplication
             // dtpApplyOn
             // 
             this.dtpApplyOn.CalendarMonthBackground = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.dtpApplyOn.CustomFormat = "dd/MM/yyyy hh:mm";
+            this.dtpApplyOn.CustomFormat = "dd/MM/yyyy HH:mm";
             this.dtpApplyOn.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpApplyOn.Location = new System.Drawing.Point(444, 14);
             this.dtpApplyOn.Name = "dtpApplyOn";
@@ -1397,10 +1397,11 @@ namespace SolvoRio.SyriTia.GetApplication
 				txtApplicant.Text = row["applicant_name"].ToString();
 				txtApplicantPhone.Text = row["applicant_phone"].ToString();
 			
-				// The agent lookup runs on the code just shown. Its result is never copied into
-				// lblSA here.
+				// The agent lookup runs on the code just shown, and lblSA shows the name found.
 				if (sql.OpenSA(txtSA.Text.Trim()) == false)
 					MessageBox.Show(sql.GetErrorMsg);				
+				else if (sql.dsUser.Tables["TRADER"].Rows.Count > 0)
+					lblSA.Text = sql.dsUser.Tables["TRADER"].Rows[0]["trader_name"].ToString();
 
 				// A null apply_on leaves the picker at its default value, because
 				// Convert.ToDateTime would fail on DBNull.
@@ -1491,10 +1492,10 @@ namespace SolvoRio.SyriTia.GetApplication
 		/// Fills the detail fields from the dataset row behind the active grid row. The lookup key
 		/// is (sOwnRefNo, trimmed cont_no), so LoadSeqItm must have that two-column primary key.
 		/// </summary>
-		private void ugList_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void ugList_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			// MouseDown fires before selection changes, so this shows the row that was active
-			// before the click.
+			// MouseUp fires once the clicked row is active (MouseDown fires before), so this
+			// shows the row just clicked.
 			if (ugList.ActiveRow == null)				{	return; }
 			object[] FindThis = new Object[2];
 			FindThis[0] = sOwnRefNo;
@@ -1504,14 +1505,14 @@ namespace SolvoRio.SyriTia.GetApplication
 			if (dr != null)
 			{
 				txtContNo.Text = dr["cont_no"].ToString();
-				// cboType has no value binding, so setting SelectedValue may not change what it
-				// shows.
-				cboType.SelectedValue = dr["cont_type"];
-				uneHeight.Value = Convert.ToDouble(dr["cont_height"]);
-				uneWidth.Value = Convert.ToDouble(dr["cont_width"]);
+				// cboType has no value binding, so it shows the type as its text. A null number
+				// leaves its editor blank.
+				cboType.Text = dr["cont_type"].ToString();
+				uneHeight.Value = dr["cont_height"];
+				uneWidth.Value = dr["cont_width"];
 				cboSize.Text = dr["cont_size"].ToString();
 				cboStatus.Text = dr["cont_status"].ToString();				
-				uneTon.Value = Convert.ToDouble(dr["cont_ton"]);
+				uneTon.Value = dr["cont_ton"];
 				txtBoxOp.Text = dr["cont_operator_code"].ToString();
 				txtBoxOpDesc.Text = dr["cont_operator_desc"].ToString();
 				txtExporter.Text = dr["exporter"].ToString();

@@ -2399,9 +2399,10 @@ namespace SolvoRio.SyriTia.GetApplication
                 txtFrMailbox.Text = dr["accountno"].ToString();
                 txtSCNNo.Text = dr["SCN"].ToString();
 
-                // OpenSA is loaded for the agent code, but its result is not shown on this screen.
+                // OpenSA is loaded for the agent code, and lblSA shows the name found.
                 bResult = sql.OpenSA(txtSA.Text.Trim());
                 if (bResult == false) MessageBox.Show(sql.GetErrorMsg);
+                else if (sql.dsUser.Tables["TRADER"].Rows.Count > 0) lblSA.Text = sql.dsUser.Tables["TRADER"].Rows[0]["trader_name"].ToString();
 
 
                 if (!dr["applyon"].Equals(System.DBNull.Value))

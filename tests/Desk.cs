@@ -87,14 +87,21 @@ namespace GetApplication.Tests
             Pump();
         }
 
-        /// <summary>Makes the first band-0 row whose cell shows text current, then clicks it (twice for a double click).</summary>
+        /// <summary>
+        /// Clicks the first band-0 row whose cell shows text (twice for a double click) as the grid
+        /// does it: MouseDown, then the row becomes current, then MouseUp.
+        /// </summary>
         public static void ClickRow(UltraGrid grid, string column, string text, int clicks)
         {
             DataGridView view = (DataGridView)grid.Controls[0];
             DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == text);
-            view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, 5, 5, 0) });
+            for (int click = 1; click <= clicks; click++)
+            {
+                object[] e = { new MouseEventArgs(MouseButtons.Left, click, 5, 5, 0) };
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, e);
+                view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, e);
+            }
             Pump();
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using SolvoRio.SyriTia.GetApplication;
@@ -91,6 +93,18 @@ namespace GetApplication.Tests
                 applyDate.Checked = true;
                 Desk.Click(listing, "btnSearch");
                 Assert.True(Desk.Field<GroupBox>(listing, "gbDate").Enabled);
+                Assert.Equal(new[] { "D2", "D3" }, ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r[key]));
+                // A workstation in another culture searches the same days.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    Desk.Click(listing, "btnSearch");
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
                 Assert.Equal(new[] { "D2", "D3" }, ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r[key]));
 
                 applyDate.Checked = false;

@@ -137,6 +137,7 @@ namespace GetApplication.Tests
                 HoverRow(items, "cont_no", "NBXU2612133");
                 Assert.Equal("NBXU2612133", Desk.Text(detail, "txtContNo"));
                 Assert.Equal("40", Desk.Text(detail, "cboSize"));
+                Assert.Equal("HC", Desk.Text(detail, "cboType"));
                 Assert.Equal("LCL", Desk.Text(detail, "cboStatus"));
                 Assert.Equal(96, Convert.ToInt32(Desk.Field<UltraNumericEditor>(detail, "uneHeight").Value));
                 Assert.Equal(8, Convert.ToInt32(Desk.Field<UltraNumericEditor>(detail, "uneWidth").Value));

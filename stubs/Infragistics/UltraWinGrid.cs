@@ -251,6 +251,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (DataGridView view in new DataGridView[] { grid, childGrid })
             {
                 view.MouseDown += Grid_MouseDown;
+                view.MouseUp += delegate(object sender, MouseEventArgs e) { OnMouseUp(InGrid(view, e)); };
                 view.MouseEnter += delegate(object sender, EventArgs e) { OnMouseEnter(e); };
             }
         }
@@ -314,10 +315,14 @@ namespace Infragistics.Win.UltraWinGrid
             e.FormattingApplied = true;
         }
 
-        /// <summary>Makes the row under the mouse current, then raises the grid's own MouseDown.</summary>
+        /// <summary>
+        /// Raises the grid's own MouseDown, then makes the row under the mouse current: the grid
+        /// activates a clicked row after its MouseDown and before its MouseUp.
+        /// </summary>
         private void Grid_MouseDown(object sender, MouseEventArgs e)
         {
             DataGridView view = (DataGridView)sender;
+            OnMouseDown(InGrid(view, e));
             DataGridView.HitTestInfo hit = view.HitTest(e.X, e.Y);
             if (hit.RowIndex >= 0)
             {
@@ -328,8 +333,13 @@ namespace Infragistics.Win.UltraWinGrid
                     break;
                 }
             }
+        }
+
+        /// <summary>A band's mouse event at the same place in the grid's own coordinates.</summary>
+        private MouseEventArgs InGrid(DataGridView view, MouseEventArgs e)
+        {
             Point point = PointToClient(view.PointToScreen(e.Location));
-            OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, point.X, point.Y, e.Delta));
+            return new MouseEventArgs(e.Button, e.Clicks, point.X, point.Y, e.Delta);
         }
 
         public void BeginInit() { }
