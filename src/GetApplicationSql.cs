@@ -1110,7 +1110,7 @@ namespace SolvoRio.SyriTia.GetApplication
             cmd.Parameters.Add(new SqlParameter("@apply_on", System.Data.SqlDbType.DateTime, 8, "apply_on"));
             cmd.Parameters.Add(new SqlParameter("@first_send_on", System.Data.SqlDbType.DateTime, 8, "first_send_on"));
             cmd.Parameters.Add(new SqlParameter("@retry_send_on", System.Data.SqlDbType.DateTime, 8, "retry_send_on"));
-            cmd.Parameters.Add(new SqlParameter("@status_remark", System.Data.SqlDbType.VarChar, 2147483647, "status_remark"));
+            cmd.Parameters.Add(new SqlParameter("@status_remark", System.Data.SqlDbType.VarChar, int.MaxValue, "status_remark"));
             cmd.Parameters.Add(new SqlParameter("@file_generated", System.Data.SqlDbType.Bit, 1, "file_generated"));
             cmd.Parameters.Add(new SqlParameter("@retry", System.Data.SqlDbType.Int, 4, "retry"));
             cmd.Parameters.Add(new SqlParameter("@send", System.Data.SqlDbType.Bit, 1, "send"));

@@ -1358,7 +1358,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				txtFrMailbox.Text=drHdr["from_id"].ToString();
 				txtSNRF.Text=drHdr["snrf"].ToString();
 				txtSCN.Text=drHdr["scn_no"].ToString();
-				nudCrane.Value=(decimal) Convert.ToInt32(drHdr["no_of_crane"]);
+				nudCrane.Value=Convert.ToInt32(drHdr["no_of_crane"]);
 				txtApplicant.Text=drHdr["applicant_name"].ToString();
 				txtApplicantPhone.Text=drHdr["applicant_phone"].ToString();
 			
@@ -1498,9 +1498,9 @@ namespace SolvoRio.SyriTia.GetApplication
 				txtBay.Text=drResult["bay"].ToString();
 				// The count boxes allow 0 to 10000, so a stored count outside that range cannot be
 				// assigned to them.
-				nud20.Value=(decimal) Convert.ToInt32(drResult["con_20"]);
-				nud40.Value=(decimal) Convert.ToInt32(drResult["con_40"]);
-				nud45.Value=(decimal) Convert.ToInt32(drResult["con_45"]);
+				nud20.Value=Convert.ToInt32(drResult["con_20"]);
+				nud40.Value=Convert.ToInt32(drResult["con_40"]);
+				nud45.Value=Convert.ToInt32(drResult["con_45"]);
 			
 				lblTotal.Text=drResult["cont_total"].ToString();
 				txtRemark.Text=drResult["cont_remark"].ToString();

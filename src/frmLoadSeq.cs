@@ -1595,7 +1595,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				// and the form still closes.
 				if (sql.UpdateTable("Outgoing") == false)	MessageBox.Show("Error at Outgoing: " + sql.GetErrorMsg);
 			}
-			base.Close();
+			Close();
 		}
 
 		/// <summary>
@@ -1661,7 +1661,7 @@ namespace SolvoRio.SyriTia.GetApplication
 				sql.dsUser.Tables["Outgoing"].Rows.Add(drOutgoing);
 				if (sql.UpdateTable("Outgoing") == false)	MessageBox.Show("Error at Outgoing: " + sql.GetErrorMsg);
 			}
-			base.Close();
+			Close();
 		}
 
 	}

@@ -2615,7 +2615,7 @@ namespace SolvoRio.SyriTia.GetApplication
             DataRow[] dra = sql.dsUser.Tables["exporthdr"].Select("refno = '" + dr["ownrefNo"].ToString().Replace("'", "''") + "'");
             // The SCN match uses the internal SCN taken from SCNInfo, not the SCN typed on the
             // application.
-            DataRow[] drSCN = sql.dsUser.Tables["exporthdr"].Select("SCN = '" + ScnNo.ToString() + "'");
+            DataRow[] drSCN = sql.dsUser.Tables["exporthdr"].Select("SCN = '" + ScnNo + "'");
             if (dra.Length > 0)
             {
                 MessageBox.Show("RefNo Already Exist.");
@@ -2677,8 +2677,8 @@ namespace SolvoRio.SyriTia.GetApplication
             if (sql.dsUser.Tables.Contains("exporthdr"))
             {
                 DataRow newDr1 = sql.dsUser.Tables["exporthdr"].NewRow();
-                newDr1["refno"] = refno.ToString();
-                newDr1["SCN"] = ScnNo.ToString();
+                newDr1["refno"] = refno;
+                newDr1["SCN"] = ScnNo;
                 newDr1["shipAgent"] = dr["AgentCode"].ToString();
                 newDr1["shipAgentName"] = dr["Name"].ToString();
                 newDr1["submitOn"] = DateTime.Now;
@@ -2721,8 +2721,8 @@ namespace SolvoRio.SyriTia.GetApplication
 					foreach (DataRow drSke in sql.dsUser.Tables["SKEItmIsd"].Rows)
 					{
 						DataRow newDr = sql.dsUser.Tables["ExportItem"].NewRow();
-                        newDr["refno"] = refno.ToString();
-						newDr["scn"] = ScnNo.ToString();
+                        newDr["refno"] = refno;
+						newDr["scn"] = ScnNo;
 						newDr["containerno"] = drSke["contNo"].ToString();
 						newDr["contStatus"] = drSke["status"].ToString();
 						newDr["Operator"] = drSke["boxOperator"].ToString();

@@ -2091,7 +2091,7 @@ namespace SolvoRio.SyriTia.GetApplication
             // internal SCN already exists in importhdr. Because of this, a second SKI for the same
             // vessel call cannot add a second header.
             DataRow[] foundRow= sql.dsUser.Tables["importhdr"].Select("refno = '" + drSKI["ownrefNo"].ToString().Replace("'", "''") + "'");
-            DataRow[] foundRow1 = sql.dsUser.Tables["importhdr"].Select("SCN = '" + InternalSCN.ToString() + "'");
+            DataRow[] foundRow1 = sql.dsUser.Tables["importhdr"].Select("SCN = '" + InternalSCN + "'");
             if (foundRow.Length > 0)
             {
                 System.Windows.Forms.MessageBox.Show("RefNo Already Exist.");
@@ -2151,7 +2151,7 @@ namespace SolvoRio.SyriTia.GetApplication
             }
             DataRow drHDR = sql.dsUser.Tables["importhdr"].NewRow();
             drHDR["refno"] = drSKI["ownrefNo"].ToString();
-            drHDR["SCN"] = InternalSCN.ToString();
+            drHDR["SCN"] = InternalSCN;
             drHDR["shipAgent"] = drSKI["AgentCode"];
             drHDR["shipAgentName"] = drSKI["Name"];
             drHDR["submitOn"] = DateTime.Now;
@@ -2195,7 +2195,7 @@ namespace SolvoRio.SyriTia.GetApplication
                     {
                         DataRow drPAIT = sql.dsUser.Tables["ImportItem"].NewRow();
                         drPAIT["refno"] = drPA["ownRefNo"].ToString();
-                        drPAIT["scn"] = InternalSCN.ToString();
+                        drPAIT["scn"] = InternalSCN;
                         drPAIT["inwardno"] = "";
                         drPAIT["cycleno"] = "";
                         drPAIT["hblno"] = "";
@@ -2262,7 +2262,7 @@ namespace SolvoRio.SyriTia.GetApplication
                     {
 
                         DataRow drMan = sql.dsUser.Tables["manifest"].NewRow();
-                        drMan["scn"] = InternalSCN.ToString();
+                        drMan["scn"] = InternalSCN;
                         drMan["containerno"] = dr3["contNo"];
                         drMan["shipper"] = dr3["Consignor"];
                         drMan["consignee"] = dr3["Consignee"];
