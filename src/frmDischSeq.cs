@@ -1535,14 +1535,14 @@ namespace SolvoRio.SyriTia.GetApplication {
 			// Copies the active grid row into the detail panel below. With no active row, nothing
 			// changes.
 			if (ugList.ActiveRow == null) return;
-			object[] objLikeCode;
-			objLikeCode = new object[] {
+			object[] findKey;
+			findKey = new object[] {
 									sOwnRefNo,
 									ugList.ActiveRow.Cells["cont_no"].Value.ToString().Trim()
 								};
 			// Find needs a two-column primary key on DischSeqItm, in the order own_refNo then
 			// cont_no. Without a primary key, Find throws.
-			DataRow dr = sql.dsUser.Tables["DischSeqItm"].Rows.Find(objLikeCode);
+			DataRow dr = sql.dsUser.Tables["DischSeqItm"].Rows.Find(findKey);
       if (dr != null) {
       	txtContNo.Text      = dr["cont_no"].ToString();
       	// cboType has no value binding, so it shows the type as its text. A null number leaves
@@ -1601,15 +1601,15 @@ namespace SolvoRio.SyriTia.GetApplication {
 
 						// The lookup key follows the Outgoing primary key order: reference, file
 						// type, mailbox, then the doc type written below.
-						object[] objLikeCode;
-						objLikeCode = new object[] {
+						object[] findKey;
+						findKey = new object[] {
 																																			dr["own_refNo"].ToString().Trim(),
 																																			"X",
 																																			dr["from_id"].ToString().Trim(),
 																																			"DS"
 																																		};
 										
-						DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(objLikeCode);
+						DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(findKey);
 						// If a matching row exists, the method returns without adding a row and
 						// without closing the form.
 						if (dr2 != null) return;
@@ -1671,15 +1671,15 @@ namespace SolvoRio.SyriTia.GetApplication {
 						
 				sql.SetOutgoingSqlCommand();
 
-				object[] objLikeCode;
-				objLikeCode = new object[] {
+				object[] findKey;
+				findKey = new object[] {
 				                   dr["own_refNo"].ToString().Trim(),
 				                   "X",
 				                   dr["from_id"].ToString().Trim(),
 				                   "DS"
 				                 };
 										
-				DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(objLikeCode);
+				DataRow dr2 = sql.dsUser.Tables["Outgoing"].Rows.Find(findKey);
 				if (dr2 != null) return;
 
 				dr2 = sql.dsUser.Tables["Outgoing"].NewRow();

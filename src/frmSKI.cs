@@ -2019,16 +2019,16 @@ namespace SolvoRio.SyriTia.GetApplication
             sql.dsUser.Tables["Reference"].PrimaryKey = 
                 new DataColumn[2] { sql.dsUser.Tables["Reference"].Columns["company_code"],
 			    sql.dsUser.Tables["Reference"].Columns["trader_code"]};
-            object[] searchValue = { "KP", boxOp };
-            DataRow drRef = sql.dsUser.Tables["Reference"].Rows.Find(searchValue);
+            object[] searchBoxOp = { "KP", boxOp };
+            DataRow drRef = sql.dsUser.Tables["Reference"].Rows.Find(searchBoxOp);
             txtOperatorDesc.Text = drRef != null ? drRef["trader_name"].ToString() : "";
 
-            object[] searchcValue = { "KP", Importer };
-            DataRow drRefr = sql.dsUser.Tables["Reference"].Rows.Find(searchcValue);
+            object[] searchImporter = { "KP", Importer };
+            DataRow drRefr = sql.dsUser.Tables["Reference"].Rows.Find(searchImporter);
             txtImporter.Text = drRefr != null ? drRefr["trader_name"].ToString() : "";
 
-            object[] searchIValue = { "KP", ContAgent };
-            DataRow drRefc = sql.dsUser.Tables["Reference"].Rows.Find(searchIValue);
+            object[] searchContAgent = { "KP", ContAgent };
+            DataRow drRefc = sql.dsUser.Tables["Reference"].Rows.Find(searchContAgent);
             txtContAgentName.Text = drRefc != null ? drRefc["trader_name"].ToString() : "";
         }
 
