@@ -11,8 +11,8 @@ namespace SolvoRio.SyriTia.GetApplication
 	public class frmSKE : System.Windows.Forms.Form
 	{
         /// <summary>
-        /// These counters and the totals at 30–32 collect values during Accept. They are never
-        /// reset, so each form instance is meant for a single accept.
+        /// These counters and the totals below collect values during Accept, which sets them back
+        /// to 0 before it counts.
         /// </summary>
         private int cont20 = 0;
         private int cont40 = 0;
